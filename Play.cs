@@ -1,14 +1,14 @@
 #:property EnableDefaultCompileItems=true
-// Plays Unity's part: builds the car, then a hit and a frame a tag.
+// Plays Unity's part: builds the car, then hits and a frame an argument.
 using UnityEngine;
 
 Transform car = [];
 var damage = new DamageCar { transform = car, boom = new() };
-car.AddRange([damage, new CarControl(), new CarSound(), new CarExternalInputRandom { transform = car }]);
+car.AddRange([damage, new CarControl(), new CarSound(), new CarExternalInputRandom()]);
 Transform trigger = [new trigerCar()];
 trigger.parent = car;
 foreach (var tag in args) {
-	damage.OnCollisionEnter(new() { gameObject = new() { tag = tag } });
+	foreach (var hit in tag.Split('+')) damage.OnCollisionEnter(new() { gameObject = new() { tag = hit } });
 	damage.Update();
 	Console.WriteLine($"{tag} {damage.life} {car.Concat(trigger).Count(part => part.enabled)}");
 }

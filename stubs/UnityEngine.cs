@@ -5,8 +5,8 @@ public class MonoBehaviour {
 	public bool enabled = true;
 	public Transform transform;
 	public T GetComponent<T> () => transform.OfType<T>().First();
-	public static GameObject Instantiate (GameObject original, Vector3 position, Quaternion rotation) => new() { transform = { position = position } };
-	public static void Destroy (MonoBehaviour component) => component.transform.Remove(component);
+	public GameObject Instantiate (GameObject original, Vector3 position, Quaternion rotation) => new() { transform = { position = position } };
+	public void Destroy (MonoBehaviour component) => transform.Remove(component);
 }
 public class GameObject {
 	public string tag;
@@ -14,9 +14,9 @@ public class GameObject {
 }
 public class Transform : List<MonoBehaviour> {
 	public Vector3 position;
-	List<Transform> children = [];
-	public Transform parent { set => value.children.Add(this); }
-	public T GetComponentInChildren<T> () => this.Concat(children.SelectMany(child => child)).OfType<T>().First();
+	List<MonoBehaviour> children = [];
+	public Transform parent { set => value.children.AddRange(this); }
+	public T GetComponentInChildren<T> () => this.Concat(children).OfType<T>().First();
 }
 public class Collision { public GameObject gameObject; }
 public struct Quaternion { public static Quaternion identity; }
