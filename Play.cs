@@ -7,8 +7,8 @@ var damage = new DamageCar { transform = car, boom = new() };
 car.AddRange([damage, new CarControl(), new CarSound(), new CarExternalInputRandom()]);
 Transform trigger = [new trigerCar()];
 trigger.parent = car;
-foreach (var tag in args) {
-	foreach (var hit in tag.Split('+')) damage.OnCollisionEnter(new() { gameObject = new() { tag = hit } });
+foreach (var frame in args) {
+	foreach (var hit in frame.Split('+')) damage.OnCollisionEnter(new() { gameObject = new() { tag = hit } });
 	damage.Update();
-	Console.WriteLine($"{tag} {damage.life} {car.Concat(trigger).Count(part => part.enabled)}");
+	Console.WriteLine($"{frame} {damage.life} {car.Concat(trigger).Count(part => part.enabled)}");
 }
